@@ -23,7 +23,7 @@ public class SoapBehavior : IEndpointBehavior
 
     public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
     {
-        clientRuntime.ClientMessageInspectors.Add(new SoapLogger(folder));
+        clientRuntime.MessageInspectors.Add(new SoapLogger(folder));
     }
 
     public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher) { }

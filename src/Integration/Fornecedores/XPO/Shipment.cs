@@ -184,7 +184,7 @@ namespace Integration.Fornecedores.XPO
                 exp.OrigenContactoNombre = umaCarta_Porte.De;
                 exp.OrigenContactoTelefono = umaCarta_Porte.TelefoneRemetente;
                 exp.OrigenContactoMovil = umaCarta_Porte.TelefoneRemetente;
-                exp.DestinoContactoEmail = umaCarta_Porte.EmailRemetente;
+                exp.OrigenContactoEmail = umaCarta_Porte.EmailRemetente;
                 exp.TipoDestino = "1";
                 exp.DestinoCodTienda = "";
                 exp.DestinoNombreTienda = umaCarta_Porte.NomeDestinatario;
@@ -251,7 +251,7 @@ namespace Integration.Fornecedores.XPO
                 string xmlString = SerializarParaXml(req);
                 // Sends the request with the SOAP traffic logged to C:\Temp\XPO; xmlString is
                 // built just before it and is not used.
-                srWebService.Response_RegistraExpedicion res = client.RegistraExpedicion(req);
+                srWebService.Response_RegistraExpedicion res = ((srWebService.ITTService)client).RegistraExpedicion(req);
 
                 if (res == null)
                     throw new Exception("Erro ao gravar os dados. Não foi obtida qualquer resposta.");
@@ -271,6 +271,10 @@ namespace Integration.Fornecedores.XPO
                 // Atualizar com o número da expedição para utilização futura
                 umaCarta_Porte.Num_Carta_Porte_Ext = res.ConsignmentID;
 
+                // Fetches the label in single-label mode; its Base64 goes into every row's
+                // Etiqueta column.
+                string etiqueta = Etiqueta(umaCarta_Porte.Num_Carta_Porte_Ext, false, 1);
+
                 // adicionar às linhas do data table
                 int contador = 1;
                 umaCarta_Porte.Pacotes.ForEach(pacote =>
@@ -280,14 +284,10 @@ namespace Integration.Fornecedores.XPO
                     // Each row's number is ConsignmentID followed by Id_Pacote padded to four
                     // digits. Example: ID "ABC" and package 7 give "ABC0007".
                     linha[1] = res.ConsignmentID + pacote.Id_Pacote.ToString().PadLeft(4, '0');
-                    linha[2] = null;
+                    linha[2] = etiqueta;
                     dados.Rows.Add(linha);
                     contador++;
                 });
-
-                // Fetches the label in single-label mode, but its Base64 result is thrown away and
-                // the Etiqueta column stays null.
-                Etiqueta(umaCarta_Porte.Num_Carta_Porte_Ext, false, 1);
             }
 
             return dados;
@@ -317,7 +317,7 @@ namespace Integration.Fornecedores.XPO
                     Email = ""
                 };
 
-                srWebService.Response_RegistraExpedicion res = client.ReimprimirExpedicion(req);
+                srWebService.Response_RegistraExpedicion res = ((srWebService.ITTService)client).ReimprimirExpedicion(req);
 
                 if (res == null) throw new Exception("Erro ao gerar a etiqueta. Não foi obtida qualquer resposta.");
                 if (res.Codigo != "201") throw new Exception("Erro ao gerar a etiqueta. " + res.Descripcion);
@@ -479,7 +479,7 @@ namespace Integration.Fornecedores.XPO
                 // "201" counts as success.
                 req.OperationType = "0"; // Eliminar
 
-                srWebService.Response_RegistraExpedicion res = client.AccionExpedicion(req);
+                srWebService.Response_RegistraExpedicion res = ((srWebService.ITTService)client).AccionExpedicion(req);
 
                 if (res == null)
                 {
