@@ -26,9 +26,9 @@ namespace Integration.Tests
 
         public void Dispose() => Servico.Dispose();
 
-        public static clsCP_Pacotes Pacote(int id, decimal comprimento, decimal largura, decimal altura, decimal peso)
+        public static clsCP_Pacotes Pacote(int id, decimal comprimento, decimal largura, decimal altura, decimal peso, string tipo = "PLT")
         {
-            return new clsCP_Pacotes { Id_Pacote = id, Tipo_Pacote = "PLT", Comprimento = comprimento, Largura = largura, Altura = altura, Peso = peso };
+            return new clsCP_Pacotes { Id_Pacote = id, Tipo_Pacote = tipo, Comprimento = comprimento, Largura = largura, Altura = altura, Peso = peso };
         }
 
         public static clsCartas_Porte Carta(params clsCP_Pacotes[] pacotes)
