@@ -3,6 +3,7 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml;
 
@@ -79,15 +80,16 @@ public class SoapLogger : IClientMessageInspector
         request = buffer.CreateMessage();
 
         var copy = buffer.CreateMessage();
-        // Names use millisecond timestamps, so two messages in the same millisecond overwrite each
-        // other.
+        // Names use millisecond timestamps plus an id per call, shared by the request and its reply,
+        // so two messages in the same millisecond don't overwrite each other. The text declares
+        // UTF-16 (MessageToString writes to a StringWriter), so the file is written in UTF-16.
+        string id = Guid.NewGuid().ToString("N");
         System.IO.File.WriteAllText(
-            System.IO.Path.Combine(folder, $"{DateTime.Now:yyyyMMdd_HHmmss_fff}_REQUEST.xml"),
-            passwordPattern.Replace(SoapHelper.MessageToString(copy), "$1***$2"));
+            System.IO.Path.Combine(folder, $"{DateTime.Now:yyyyMMdd_HHmmss_fff}_{id}_REQUEST.xml"),
+            passwordPattern.Replace(SoapHelper.MessageToString(copy), "$1***$2"), Encoding.Unicode);
 
-        // The return value is passed to AfterReceiveReply as correlationState, which never reads
-        // it.
-        return DateTime.Now;
+        // The return value is passed to AfterReceiveReply as correlationState.
+        return id;
     }
 
     public void AfterReceiveReply(ref Message reply, object correlationState)
@@ -100,7 +102,7 @@ public class SoapLogger : IClientMessageInspector
         var copy = buffer.CreateMessage();
         // Replies are written unmasked; only the request goes through passwordPattern.
         System.IO.File.WriteAllText(
-            System.IO.Path.Combine(folder, $"{DateTime.Now:yyyyMMdd_HHmmss_fff}_RESPONSE.xml"),
-            SoapHelper.MessageToString(copy));
+            System.IO.Path.Combine(folder, $"{DateTime.Now:yyyyMMdd_HHmmss_fff}_{correlationState}_RESPONSE.xml"),
+            SoapHelper.MessageToString(copy), Encoding.Unicode);
     }
 }

@@ -29,6 +29,7 @@ namespace Integration.Tests
             string id = carta.Num_Carta_Porte_Ext;
             var expedicao = fixture.Servico.Expedicoes[id];
             Assert.Equal(new[] { "1/4 PALET x 2", "9A x 1" }, expedicao.unidadesManipulacion.Select(u => u.CodigoVLU + " x " + u.VLUCantidad));
+            Assert.Equal(new[] { "0.96", "2.16" }, expedicao.unidadesManipulacion.Select(u => u.VLUVolumenNeto));
             Assert.Equal("3", expedicao.TotalUnidadesManipulacion);
             Assert.Equal("expedicao@teste.pt", expedicao.expedicion.OrigenContactoEmail);
             Assert.Equal(1, gravacoes);

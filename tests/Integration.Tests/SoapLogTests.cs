@@ -1,6 +1,7 @@
 using Integration.Fornecedores.XPO;
 using System.IO;
 using System.Linq;
+using System.Xml;
 using Xunit;
 using static Integration.Tests.ServicoFixture;
 
@@ -26,6 +27,7 @@ namespace Integration.Tests
             Assert.Matches(@"<(\w+:)?Password\b[^>]*>\*\*\*</", pedido);
             Assert.DoesNotContain("segredo", pedido);
             Assert.Contains(id, File.ReadAllText(ficheiros[1]));
+            Assert.All(ficheiros, f => { using (Stream s = File.OpenRead(f)) new XmlDocument().Load(s); });
         }
     }
 }

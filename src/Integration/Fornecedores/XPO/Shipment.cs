@@ -241,7 +241,7 @@ namespace Integration.Fornecedores.XPO
                     VLUCantidad = g.Count().ToString(),                 // quantidade
                     VLUPesoNeto = g.Key.Peso.ToString("0.##"),          // peso neto
                     VLUPesoBruto = g.Key.Peso.ToString("0.##"),         // peso bruto
-                    VLUVolumenNeto = g.Key.Peso.ToString("0.##")        // nome compatível com o campo do WS
+                    VLUVolumenNeto = (g.Key.Comp * g.Key.Larg * g.Key.Alt).ToString("0.##") // volume neto (m³)
                 })
                 .ToArray();
 
