@@ -377,13 +377,11 @@ namespace Integration.Fornecedores.XPO
                 // A start position outside 1–4 falls back to 1 rather than throwing.
                 if (Posicao < 1 || Posicao > 4) Posicao = 1;
                 int posSelecionada = Posicao;
-                int paginasCriadas = 1;
+                int proximaPagina = 1;
 
                 using (XPdfForm form = XPdfForm.FromFile(pdfFile))
                 {
-                    // paginasCriadas is a 1-based index of the next label page to place, not a
-                    // count of A4 sheets.
-                    while (paginasCriadas <= inputFinal.PageCount)
+                    while (proximaPagina <= inputFinal.PageCount)
                     {
                         var a4Page = pdfFinal.AddPage();
                         a4Page.Size = PdfSharp.PageSize.A4;
@@ -396,9 +394,9 @@ namespace Integration.Fornecedores.XPO
                             double a4W = a4Page.Width / 2;
                             double a4H = a4Page.Height / 2;
 
-                            while (posSelecionada <= 4 && paginasCriadas <= inputFinal.PageCount)
+                            while (posSelecionada <= 4 && proximaPagina <= inputFinal.PageCount)
                             {
-                                form.PageNumber = paginasCriadas;
+                                form.PageNumber = proximaPagina;
                                 double labelW = form.PointWidth;
                                 double labelH = form.PointHeight;
 
@@ -430,7 +428,7 @@ namespace Integration.Fornecedores.XPO
                                     newW,
                                     newH);
 
-                                paginasCriadas++;
+                                proximaPagina++;
                                 posSelecionada++;
                             }
 
